@@ -28,12 +28,7 @@ namespace Telerik.WinControls.UI
 {
 	public class RadTextBox : TextBox, ISupportInitialize
 	{
-		private readonly RadElement rootElement = new RadElement();
-
-		public RadElement RootElement
-		{
-			get { return this.rootElement; }
-		}
+		public RadElement RootElement { get; } = new RadElement();
 
 		public void BeginInit()
 		{
