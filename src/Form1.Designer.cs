@@ -52,6 +52,7 @@ namespace WindowsApplication1
 			this.radTextBox1.TabIndex = 0;
 			this.radTextBox1.Text = "radTextBox1";
 			this.radTextBox1.DragEnter += new System.Windows.Forms.DragEventHandler(this.radTextBox1_DragEnter);
+			this.radTextBox1.DragDrop += new System.Windows.Forms.DragEventHandler(this.radTextBox1_DragDrop);
 			//
 			//radListBox1
 			//

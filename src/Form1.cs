@@ -16,6 +16,11 @@ namespace WindowsApplication1
 
 		private void radTextBox1_DragEnter(System.Object sender, System.Windows.Forms.DragEventArgs e)
 		{
+			e.Effect = DragDropEffects.Copy;
+		}
+
+		private void radTextBox1_DragDrop(System.Object sender, System.Windows.Forms.DragEventArgs e)
+		{
 			int ins = 0;
 
 			e.Effect = DragDropEffects.Copy;

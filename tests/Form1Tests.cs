@@ -19,11 +19,11 @@ namespace WindowsApplication1
 			get { return this.Field<TextBox>("radTextBox1"); }
 		}
 
-		// Raises DragEnter through the text box, as a drag over it does, and gives back the event's effect.
-		private DragDropEffects DragEnter(object data, DragDropEffects allowed)
+		// Raises DragEnter or DragDrop through the text box, as a drag over it does, and gives back the event's effect.
+		private DragDropEffects Drag(string name, object data, DragDropEffects allowed)
 		{
 			DragEventArgs e = new DragEventArgs(new DataObject(data), 0, 0, 0, allowed, DragDropEffects.None);
-			typeof(Control).GetMethod("OnDragEnter", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(this.TextBox, new object[] { e });
+			typeof(Control).GetMethod("On" + name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(this.TextBox, new object[] { e });
 			return e.Effect;
 		}
 
@@ -39,7 +39,9 @@ namespace WindowsApplication1
 		public void DroppedTextIsInsertedAtTheCaret()
 		{
 			this.TextBox.Select(3, 0);
-			Assert.Equal(DragDropEffects.Copy, this.DragEnter("radListBoxItem2", DragDropEffects.Copy));
+			Assert.Equal(DragDropEffects.Copy, this.Drag("DragEnter", "radListBoxItem2", DragDropEffects.Copy));
+			Assert.Equal("radTextBox1", this.TextBox.Text);
+			Assert.Equal(DragDropEffects.Copy, this.Drag("DragDrop", "radListBoxItem2", DragDropEffects.Copy));
 			Assert.Equal("radradListBoxItem2TextBox1", this.TextBox.Text);
 		}
 
@@ -47,8 +49,8 @@ namespace WindowsApplication1
 		public void NoTextOrNoCopyLeavesTheTextAsItWas()
 		{
 			this.TextBox.Select(3, 0);
-			this.DragEnter(42, DragDropEffects.Copy);
-			this.DragEnter("radListBoxItem2", DragDropEffects.Move);
+			this.Drag("DragDrop", 42, DragDropEffects.Copy);
+			this.Drag("DragDrop", "radListBoxItem2", DragDropEffects.Move);
 			Assert.Equal("radTextBox1", this.TextBox.Text);
 		}
 	}
